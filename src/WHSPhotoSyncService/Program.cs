@@ -9,10 +9,10 @@ namespace WHSPhotoSyncService
     {
         private static void Main()
         {
-            ServiceBase[] servicesToRun = new ServiceBase[1] 
-    { 
-        new WHSPhotoSync.WHSPhotoSync() 
-    };
+            ServiceBase[] servicesToRun = new ServiceBase[]
+            {
+                new WHSPhotoSync.WHSPhotoSync()
+            };
             // ServiceBase.Run blocks for the service's lifetime instead of returning straight
             // away.
             ServiceBase.Run(servicesToRun);
